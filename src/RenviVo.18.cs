@@ -1,10 +1,5 @@
 namespace VirtualPayment.RenviVo {
     /// <remarks/>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Web.Services.WebServiceBindingAttribute(Name = "RenviVoSoap", Namespace = "http://tempuri.org/")]
-    [global::System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class RenviVo : global::System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>

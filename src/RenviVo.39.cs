@@ -10,11 +10,6 @@ using System.Xml.Serialization;
 
 namespace VirtualPayment.RenviVo
 {
-    [GeneratedCode("System.Web.Services", "4.8.4084.0")]
-    [DebuggerStepThrough]
-    [DesignerCategory("code")]
-    [WebServiceBinding(Name = "RenviVoSoap", Namespace = "http://tempuri.org/")]
-    [XmlInclude(typeof(object[]))]
     public partial class RenviVo : SoapHttpClientProtocol
     {
         public void Insert_Commission_CategoryAsync(string Username, string ipaddress, string seqid, string pagename, string categoryname, string msg, string flag, string userId, string status, string Remarks, object userState)

@@ -130,56 +130,6 @@ namespace VirtualPayment.RenviVo {
         
         private System.Threading.SendOrPostCallback insertAssignVisa_MarkupOperationCompleted;
         
-        private System.Threading.SendOrPostCallback VELDEVOFINBOOKBALANCECHECKOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SmsSendAllOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AlertMailForAirline_TrackOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ThreadKeyTableInsertUpdateFetchOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Train_WRLTC_Insert_updateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateManualPendingTrainTrack_RedirectOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SalesReportSMOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback IPPingDataInsertOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TraceIPDetailsInsertOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback EvtarenBankBalanceSMSInsertOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback BankCreditCardPaymentThreadOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_update_C2S_Supplier_MappingOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VELDEVOFINBOOKHOTELMETHODOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AirlinePrintTicketCydanexNewVersionV4OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SendAuthenticationOTPOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_buscityOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CarvendoreuploadexcelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback EXCELDETAILSFORGUPTAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback HolidayTrackStatusUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Enquiry_ListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Enquiry_Package_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Enquiry_details_by_enqNoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_EnquiryOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Enquiry_DashboardOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Enquiry_dataOperationCompleted;
-        
         private System.Threading.SendOrPostCallback Update_Enquiry_dataOperationCompleted;
         
         private System.Threading.SendOrPostCallback Fetch_EnquiryFilterationOperationCompleted;
@@ -253,26 +203,6 @@ namespace VirtualPayment.RenviVo {
         private System.Threading.SendOrPostCallback FetchInsuranceCommissionCategoryOperationCompleted;
         
         private System.Threading.SendOrPostCallback InsertInsuranceAssignCommissionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsuranceAssignedCommissionViewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsuranceCancellationUpdateNewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchFolderLogDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsuranceDetailsFecthForManualBookingOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsurenceManualbooking_v1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback P_FETCH_UPDATE_BAGGAGE_INFOOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PACKAGEMAILOperationCompleted;
-
-        private System.Threading.SendOrPostCallback InsertUpdateScheduleOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchRSAgentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PrintVoucherOperationCompleted;
         
         private System.Threading.SendOrPostCallback P_Fetch_Voucher_EntryOperationCompleted;
         
@@ -397,30 +327,6 @@ namespace VirtualPayment.RenviVo {
         private System.Threading.SendOrPostCallback P_INSERT_CATEGORY_DETAILS_BOAOperationCompleted;
         
         private System.Threading.SendOrPostCallback CreateMarkupCategoryOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FlightScheduleUpdationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback P_FETCH_OFFLICE_PASSANGER_REPORTOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CANCEL_UPDATE_TOPUP_REQUEST_HDFCOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdatePLBAmountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_PLB_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetTicketCanceldetails_BOAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CHECK_AGENCYPCC_QTKTOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TerminalUserAvailabilityConfigurationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AgentFindOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FETCH_PAYMENT_GATEWAY_CHARGESWEBOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchPricingCodeDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FecthGSTandPopupMsgForClientOperationCompleted;
         
         private System.Threading.SendOrPostCallback Delete_ThemePark_comm_DetailsOperationCompleted;
         
@@ -561,30 +467,6 @@ namespace VirtualPayment.RenviVo {
         private System.Threading.SendOrPostCallback ApplicationBannerEditOptionOperationCompleted;
         
         private System.Threading.SendOrPostCallback ApplicationBannerEditOptionRaysOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertUpdateBrilVoiceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_BusServiceCharge_WebHomeByteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Modify_BusServiceCharge_CydanexOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchCorpEmployeesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback updateExcelByteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback INSERT_UPDATE_SUPPLIER_COMMISSIONOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FECTCH_DELETE_SUPPLIER_COMMISSIONOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_BankDetails_V3OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertThemeParkPromoCodeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ConfigureMailCredentialsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchMailCredentialsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback buscredentialOperationCompleted;
         
         private System.Threading.SendOrPostCallback TraincredentialOperationCompleted;
         
@@ -734,30 +616,6 @@ namespace VirtualPayment.RenviVo {
         
         private System.Threading.SendOrPostCallback Insert_ServiceCharge_clientOperationCompleted;
         
-        private System.Threading.SendOrPostCallback Fetch_Service_ChargeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback delete_ServiceChargeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Insert_Update_Bus_CommOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetClientLockOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SendAvailabilityMailOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_PNR_Verification_Details_NewByte_JODOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Update_Terminal_StatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Update_Terminal_key_ResetOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdatePOSDetails_newOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback changeAgentLogo1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteAgentLogoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_CustomerProfile_Details_ByteOperationCompleted;
-        
         private System.Threading.SendOrPostCallback Insert_Detailed_LogDetails_PgOperationCompleted;
         
         private System.Threading.SendOrPostCallback APPSSECCHECKOperationCompleted;
@@ -820,32 +678,6 @@ namespace VirtualPayment.RenviVo {
         
         private System.Threading.SendOrPostCallback LoadallHotelNameOperationCompleted;
         
-        private System.Threading.SendOrPostCallback LoadHotelNameOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetStackDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Supplier_Login_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_PLB_Popup_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Delete_VSA_SUP_MAPP_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_BOA_MODULESOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Insert_Update_ModulesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertCancellationPenaltyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ViewCancellationPenaltyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_PG_Card_MasterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Update_PG_Card_MasterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LoginHomeFetch_conOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WelcomemailOperationCompleted;
-        
         private System.Threading.SendOrPostCallback SearchEmployeeDetailsOperationCompleted;
         
         private System.Threading.SendOrPostCallback EditEmployeeOperationCompleted;
@@ -865,30 +697,6 @@ namespace VirtualPayment.RenviVo {
         private System.Threading.SendOrPostCallback InsertScheduleOperationCompleted;
         
         private System.Threading.SendOrPostCallback fetchSSRComplementryOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback dtDashBoardOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback dtFareDashBoardOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getHTLCountryCityOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_POS_DETAILS_BOA_NEWOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Agent_Credit_Balance_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_CLT_Credit_Balance_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FETCH_CLIENT_DETAILS_COORDINATOROperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_CLIENT_DETAILS_BOA_NEWOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RetrivePNRccounting_BOAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Agent_EarningsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_BOA_BRANCH_DETAILSOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchNoShowRefundDetailsOperationCompleted;
         
         private System.Threading.SendOrPostCallback FetchGroupRequestDetailsOperationCompleted;
         
@@ -1128,30 +936,6 @@ namespace VirtualPayment.RenviVo {
         
         private System.Threading.SendOrPostCallback Fetch_Activity_PNR_wiseSalesOperationCompleted;
         
-        private System.Threading.SendOrPostCallback Delete_Activity_Comm_Mrk_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_agent_Activity_commssion_detalisOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Insert_Update_Activity_CommOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Offline_hotel_InventryCreationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Offline_Inventry_DescriptionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpadteSuspected_AgentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback selectclientDetails_newOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SelectConsoleBranchCLientGroupOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback checkTerminalPendingStatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Setclientdetails_ConOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback changeAgentLogo_LoginOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback changeAgentLogoOperationCompleted;
-        
         private System.Threading.SendOrPostCallback UpdateClientDetails_ConOperationCompleted;
         
         private System.Threading.SendOrPostCallback Fetch_Agent_View_FilterDetails_ConOperationCompleted;
@@ -1312,32 +1096,6 @@ namespace VirtualPayment.RenviVo {
         
         private System.Threading.SendOrPostCallback Fetch_Insurancr_Pnr_DetailsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback Fetch_Pnr_Details_NewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Reshedule_ContactDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Update_Insurance_ScheduletOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertPaymentConfigOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchPaymentConfigOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeletePaymentConfigOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FETCH_PG_ASSIGN_CHARGE_DETAILSOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PGASSIGNCHARGEDETAILSOperationCompleted;
-
-        private System.Threading.SendOrPostCallback UpdateBaggageAmountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback P_FETCH_TDR_FILE_DEATILSOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateTDRAmountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchsegmentbaggageNewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SupplierCommission_NEWOperationCompleted;
-        
         private System.Threading.SendOrPostCallback Fetch_SupplierCommissionOperationCompleted;
         
         private System.Threading.SendOrPostCallback updatetrackriyastatusOperationCompleted;
@@ -1422,32 +1180,6 @@ namespace VirtualPayment.RenviVo {
         
         private System.Threading.SendOrPostCallback pgMappingOperationCompleted;
         
-        private System.Threading.SendOrPostCallback UpdatePGTrackVerifiedStatusConsoleOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdatePGTrackOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Payment_Gateway_TrackOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback POLICYDETAILSONLOADOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback deletecostOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback costcentermaiidOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateCostCenterValueOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback BudgetUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AssignBudgetDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LoadBudgetDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback POLICYCONFIGLOADOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback selectCBTPolicyDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdatePolicyDetailsOperationCompleted;
-        
         private System.Threading.SendOrPostCallback ViewAssignedAgentCommissionOperationCompleted;
         
         private System.Threading.SendOrPostCallback UPDATE_COMMISSION_STATUSOperationCompleted;
@@ -1509,48 +1241,6 @@ namespace VirtualPayment.RenviVo {
         private System.Threading.SendOrPostCallback SendPDFMailOperationCompleted;
         
         private System.Threading.SendOrPostCallback EXCELAPUSH_SUCCESS_BOOKINGOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Insert_ServiceAmount_BOAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Insert_ServiceAmountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Insert_ServiceCharge_AddlMgmtFee_AmountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback checkTerminalPendingStatus_newOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getUserLoginName_newOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback selectPOSDetails_newOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_CONSOLE_USER_MANAGEMENTOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Agent_View_FilterDetails_newOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback updateTerminalCount_POSOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Update_Cancellation_Status_new_BOAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Reschedule_TicketPassengerDetails_new_BOAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Insert_CancelationtransactionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Insert_TicketPassengerDetails_BOAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetReschdulepopup_BOAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ResetConsoleUserPasswordOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Supplier_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Update_Supplier_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Future_fly_Supplier_pax_detailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchConsolidateBusSales_BOAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FETCH_PNRWISE_CONSOLIDATE_SALESOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchConsolidateHotelSales_BOAOperationCompleted;
         
         private System.Threading.SendOrPostCallback FetchHotelPNRwiseSalesOperationCompleted;
         
@@ -1622,60 +1312,6 @@ namespace VirtualPayment.RenviVo {
         
         private System.Threading.SendOrPostCallback InsertBOABranchUpdateOperationCompleted;
         
-        private System.Threading.SendOrPostCallback P_FETCH_BOA_BRANCHCODEOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateBOABranchStatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GET_BOA_BRANCH_DETAILSOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Airline_Markup_MARKOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback fetch_Bus_supplierOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_agent_Bus_commssion_detalis_NewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Delete_Bus_Comm_Mrk_Details_NewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback writeImageToDirectory_ContentManagOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Insert_Content_Management_top_ImageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Content_Message_InsertOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Update_Content_MesssageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ShowClientRecordsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ClientInsertUpdateNewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertModifyDeleteLogOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteClientOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchCompanyMandatoryFieldsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback selectCBTPOSDetails_newOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateCorpRightsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SaveExcelFileOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback uploadexcelByteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback EmployeePageLoadOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback costcenterselectupdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertCostCenterValueOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback P_FETCH_INSTALLED_DETAILSOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FETCH_POS_DETAILSOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_CurrentBalanceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsurenceManualbookingOperationCompleted;
-        
         private System.Threading.SendOrPostCallback FetchPlandetailsOperationCompleted;
         
         private System.Threading.SendOrPostCallback Fetch_agent_INS_commssion_detalisOperationCompleted;
@@ -1724,26 +1360,6 @@ namespace VirtualPayment.RenviVo {
         
         private System.Threading.SendOrPostCallback Update_Bus_ScheduleOperationCompleted;
         
-        private System.Threading.SendOrPostCallback Insert_Corporate_other_dataOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback INSERT_CORPORATE_MAIL_CONFIGURATIONOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Delete_Htl_Comm_Mrk_Details_NewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FETCH_BOA_OWN_SUPP_DETAILSOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Insert_Airline_Mapping_BOAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Select_Airline_Mapping_BOAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Delete_Airline_Mapping_BOAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteOtherProductTracksCydanexOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_CarTrackIDInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback fetchAirlineTrackDetails_BOANEWOperationCompleted;
-        
         private System.Threading.SendOrPostCallback updatetrackriyastatus_BOAOperationCompleted;
         
         private System.Threading.SendOrPostCallback FailedAirlineTrackPNROperationCompleted;
@@ -1787,28 +1403,6 @@ namespace VirtualPayment.RenviVo {
         private System.Threading.SendOrPostCallback FETCHBUSTRACKDETAILS_BOAOperationCompleted;
         
         private System.Threading.SendOrPostCallback FETCHMOBRECHARGETRACKDETAILSOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FETCHTRAINTRACKDETAILS_BOAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UPDATE_RESPONSE_STATUSOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Pnr_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Utility_Track_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Money_Track_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback MTF_Refund_ProcessOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetbranchDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActivateCradentialsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchAirlineforCredentialsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchCresentialDashboardOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertBranchMappingOperationCompleted;
         
         private System.Threading.SendOrPostCallback SelectBranchMappingOperationCompleted;
         
@@ -2003,30 +1597,6 @@ namespace VirtualPayment.RenviVo {
         private System.Threading.SendOrPostCallback BulkInsert_Purge_DetailOperationCompleted;
         
         private System.Threading.SendOrPostCallback P_INSERT_MUA_FEEDBACKOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback MUA_updateagentstatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchImagicaTicketCancelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateThemeParkcancellationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ThemeParkCancelIgnoreOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback FetchLoungeTicketCancelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateLoungecancellationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LoungeCancelIgnoreOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Policy_Pending_Track_DetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Fetch_Exist_PolicyNoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CheckPolicystatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback P_Fetch_ServiceCharegeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PrintTicket_CydanexOperationCompleted;
         
         private System.Threading.SendOrPostCallback PrintTicket_EvtarenOperationCompleted;
         
