@@ -5,18 +5,53 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=${MONO_IOMAP:-all}
+mkdir -p .run
+started=()
+trap 'if [ ${#started[@]} -gt 0 ]; then kill "${started[@]}" 2>/dev/null || true; fi' EXIT
 
 install() {
-  command -v mono >/dev/null || { apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete; }
+  if ! command -v mono >/dev/null || ! command -v pg_ctlcluster >/dev/null; then
+    apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete postgresql
+  fi
 }
 
 build() {
   dotnet build -nologo -v q tests/VirtualPayment.Tests/VirtualPayment.Tests.csproj
+  dotnet build -nologo -v q stubs/SqlServer/SqlServer.csproj
+  dotnet build -nologo -v q stubs/BackOffice/BackOffice.csproj
+}
+
+# PostgreSQL with the MAIN and LOGDB databases from db/; "fresh" drops and recreates them.
+databases() {
+  service postgresql start >/dev/null
+  until pg_isready -q -h 127.0.0.1; do sleep 1; done
+  psql_admin() { su postgres -c "psql -v ON_ERROR_STOP=1 -q $*"; }
+  psql_admin -c "\"DO \\\$\\\$ BEGIN IF NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'virtualpayment') THEN CREATE ROLE virtualpayment LOGIN PASSWORD 'virtualpayment'; END IF; END \\\$\\\$\""
+  for db in MAIN LOGDB; do
+    [ "${1:-}" = fresh ] && psql_admin -c "'DROP DATABASE IF EXISTS \"$db\" WITH (FORCE)'"
+    if [ -z "$(su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname = '$db'\"")" ]; then
+      psql_admin -c "'CREATE DATABASE \"$db\" OWNER virtualpayment'"
+      PGPASSWORD=virtualpayment psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U virtualpayment -d "$db" -f "db/$(echo "$db" | tr A-Z a-z).sql"
+    fi
+  done
+}
+
+# Starts a stand-in from stubs/ in the background (once) and waits for its port.
+stand_in() {
+  local name=$1 port=$2
+  if ! (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then
+    dotnet "stubs/$name/bin/Debug/net10.0/$name.dll" >".run/$name.log" 2>&1 &
+    started+=($!)
+    for _ in $(seq 50); do (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && return; sleep 0.2; done
+    echo "stand-in $name did not start: see .run/$name.log" >&2; exit 1
+  fi
 }
 
 case "${1:-test}" in
   test)
-    install; build
+    install; build; databases fresh
+    stand_in SqlServer 1433
+    stand_in BackOffice 8091
     packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
     mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
       tests/VirtualPayment.Tests/bin/Debug/net48/VirtualPayment.Tests.dll -parallel none
