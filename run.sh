@@ -56,5 +56,11 @@ case "${1:-test}" in
     mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
       tests/VirtualPayment.Tests/bin/Debug/net48/VirtualPayment.Tests.dll -parallel none
     ;;
-  *) echo "usage: bash run.sh [test]" >&2; exit 2 ;;
+  start)
+    install; build; databases
+    stand_in SqlServer 1433
+    stand_in BackOffice 8091
+    mono host/bin/Debug/net48/Host.exe
+    ;;
+  *) echo "usage: bash run.sh [test|start]" >&2; exit 2 ;;
 esac

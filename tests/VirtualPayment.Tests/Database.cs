@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 
 namespace VirtualPayment.Tests
@@ -6,6 +7,20 @@ namespace VirtualPayment.Tests
     // values travel as psql variables v0, v1, ..., used in the SQL as :'v0' and quoted by psql.
     static class Database
     {
+        // A fresh key for the rows a test adds.
+        public static string NewId(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 12).ToUpperInvariant();
+        }
+
+        // Adds an agent to MAIN, as the back office keeps them; its customer id is "CUST-" + its id.
+        public static string AddAgent()
+        {
+            var agent = NewId("AG");
+            Query("MAIN", "INSERT INTO agent VALUES (:'v0', :'v1', '9000000000', 'agent@example.com');", agent, "CUST-" + agent);
+            return agent;
+        }
+
         public static string Query(string database, string sql, params string[] values)
         {
             var arguments = "-h 127.0.0.1 -U virtualpayment -d " + database + " -v ON_ERROR_STOP=1 -tA";

@@ -13,7 +13,7 @@ namespace VirtualPayment.Tests
             return new RenviVo.RenviVo { Url = ConfigurationManager.AppSettings["ServiceURI"] };
         }
 
-        static string[] SetClientBalance(string client, string amount, string sign, ref string errorMsg)
+        internal static string[] SetClientBalance(string client, string amount, string sign, ref string errorMsg)
         {
             return BackOffice().SetClientBalanceNew(client, "", "TRACK", "P", "U", "6", amount, sign, "Online Transfer", client,
                 "REF", "", "P", "HDFC AutoTopUp", "", "CUST", client, "CUST", "127.0.0.1", "", "", "", new DataSet(), "C", "",

@@ -7,16 +7,10 @@ namespace VirtualPayment.Tests
 {
     public class StoredProcedureTests
     {
-        static string NewId(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 12);
-        }
-
         [Fact]
         public void ProcedureRowsReachTheDataSet()
         {
-            var agent = NewId("AG");
-            Database.Query("MAIN", "INSERT INTO agent VALUES (:'v0', :'v1', '9000000000', 'agent@example.com');", agent, "CUST-" + agent);
+            var agent = Database.AddAgent();
 
             var result = new DataSet();
             var error = string.Empty;
@@ -26,14 +20,14 @@ namespace VirtualPayment.Tests
             Assert.Equal("agent@example.com", result.Tables[0].Rows[0]["AGN_EMAIL_ID"].ToString());
 
             var unknown = new DataSet();
-            Assert.True(virtualPayment.dsResultProcedure("P_FETCH_AGENT_INFO", "MAIN", new Hashtable { { "AGENT_ID", NewId("AG") } }, ref unknown, ref error));
+            Assert.True(virtualPayment.dsResultProcedure("P_FETCH_AGENT_INFO", "MAIN", new Hashtable { { "AGENT_ID", Database.NewId("AG") } }, ref unknown, ref error));
             Assert.Equal(0, unknown.Tables[0].Rows.Count);
         }
 
         [Fact]
         public void DecimalAndIntParametersReachTheProcedure()
         {
-            var agent = NewId("AG");
+            var agent = Database.NewId("AG");
             var transfer = new Hashtable
             {
                 { "AGENTID", agent }, { "TERMINALID", agent }, { "USERNAME", "CUST" },
@@ -53,7 +47,7 @@ namespace VirtualPayment.Tests
         [Fact]
         public void DatabaseErrorMakesTheHelpersReportIt()
         {
-            var reference = new Hashtable { { "USER_REFF", NewId("UR") }, { "FLAG", "I" } };
+            var reference = new Hashtable { { "USER_REFF", Database.NewId("UR") }, { "FLAG", "I" } };
             var result = new DataSet();
             var error = string.Empty;
             Assert.True(virtualPayment.dsResultProcedure("P_FETCH_UPDATE_HDFC_REFF_DETAILS", "MAIN", reference, ref result, ref error));
@@ -71,7 +65,7 @@ namespace VirtualPayment.Tests
         [Fact]
         public void NonQueryReturnsTheRowsItChanged()
         {
-            var reference = new Hashtable { { "USER_REFF", NewId("UR") }, { "FLAG", "I" } };
+            var reference = new Hashtable { { "USER_REFF", Database.NewId("UR") }, { "FLAG", "I" } };
             var outputs = new Hashtable();
             var error = string.Empty;
             Assert.Equal("1", virtualPayment.ExecNoninsertUpdate("P_FETCH_UPDATE_HDFC_REFF_DETAILS", reference, ref outputs, ref error, "MAIN"));
@@ -85,7 +79,7 @@ namespace VirtualPayment.Tests
         [Fact]
         public void ExecLogCommitsItsRowAndRollsBackOnError()
         {
-            var page = NewId("PAGE");
+            var page = Database.NewId("PAGE");
             var log = new Hashtable
             {
                 { "AGENT_ID", "" }, { "USER_ID", "" }, { "USER_NAME", "SYSTEM" }, { "IPADDRESS", "127.0.0.1" },
