@@ -14,6 +14,13 @@ namespace VirtualPayment.Tests
         public const string BaseAddress = "http://127.0.0.1:8095/VirtualPayment.svc/";
         readonly WebServiceHost host = Host.Program.Open(BaseAddress);
 
+        public HostedService()
+        {
+            // Under Mono the SOAP client hands the settings to System.Web's configuration system,
+            // whose appSettings stay one collection that a test can change in place.
+            new RenviVo.RenviVo().Dispose();
+        }
+
         public void Dispose()
         {
             host.Close();
