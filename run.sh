@@ -4,7 +4,6 @@
 #   bash run.sh start   the same start, then serves virtualPayment until stopped
 set -euo pipefail
 cd "$(dirname "$0")"
-export MONO_IOMAP=${MONO_IOMAP:-all}
 mkdir -p .run
 started=()
 trap 'if [ ${#started[@]} -gt 0 ]; then kill "${started[@]}" 2>/dev/null || true; fi' EXIT
@@ -25,13 +24,15 @@ build() {
 databases() {
   service postgresql start >/dev/null
   until pg_isready -q -h 127.0.0.1; do sleep 1; done
-  psql_admin() { su postgres -c "psql -v ON_ERROR_STOP=1 -q $*"; }
-  psql_admin -c "\"DO \\\$\\\$ BEGIN IF NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'virtualpayment') THEN CREATE ROLE virtualpayment LOGIN PASSWORD 'virtualpayment'; END IF; END \\\$\\\$\""
+  su postgres -c "psql -q -v ON_ERROR_STOP=1" <<'SQL'
+SELECT 'CREATE ROLE virtualpayment LOGIN PASSWORD ''virtualpayment'''
+WHERE NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'virtualpayment') \gexec
+SQL
   for db in MAIN LOGDB; do
-    [ "${1:-}" = fresh ] && psql_admin -c "'DROP DATABASE IF EXISTS \"$db\" WITH (FORCE)'"
-    if [ -z "$(su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname = '$db'\"")" ]; then
-      psql_admin -c "'CREATE DATABASE \"$db\" OWNER virtualpayment'"
-      PGPASSWORD=virtualpayment psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U virtualpayment -d "$db" -f "db/$(echo "$db" | tr A-Z a-z).sql"
+    if [ "${1:-}" = fresh ]; then su postgres -c "dropdb --if-exists --force $db"; fi
+    if ! su postgres -c "psql -tAc 'SELECT datname FROM pg_database'" | grep -qx "$db"; then
+      su postgres -c "createdb -O virtualpayment $db"
+      PGPASSWORD=virtualpayment psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U virtualpayment -d "$db" -f "db/${db,,}.sql"
     fi
   done
 }
