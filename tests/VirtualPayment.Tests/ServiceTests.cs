@@ -79,6 +79,7 @@ namespace VirtualPayment.Tests
             Assert.Equal("750.50", Database.Query("MAIN", "SELECT sum(transactionamount) FROM online_transfer WHERE agentid = :'v0';", agent));
             Assert.Equal(plain + "|500|V", Database.Query("MAIN",
                 "SELECT payment_id || '|' || ticket_amount || '|' || status FROM payment_gateway_track WHERE payment_id = :'v0';", plain));
+            Assert.Equal("1", Database.Query("LOGDB", "SELECT count(*) FROM logs WHERE log_description LIKE '%<my_result>1</my_result>%' || :'v0' || '%';", plain));
         }
 
         [Fact]
