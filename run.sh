@@ -22,6 +22,7 @@ build() {
 
 # PostgreSQL with the MAIN and LOGDB databases from db/; "fresh" drops and recreates them.
 databases() {
+  if [ -z "$(pg_lsclusters -h)" ]; then pg_createcluster "$(ls /usr/lib/postgresql | sort -V | tail -1)" main >/dev/null; fi
   service postgresql start >/dev/null
   until pg_isready -q -h 127.0.0.1; do sleep 1; done
   su postgres -c "psql -q -v ON_ERROR_STOP=1" <<'SQL'
