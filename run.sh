@@ -24,7 +24,7 @@ build() {
 databases() {
   if [ -z "$(pg_lsclusters -h)" ]; then pg_createcluster "$(ls /usr/lib/postgresql | sort -V | tail -1)" main >/dev/null; fi
   service postgresql start >/dev/null
-  until pg_isready -q -h 127.0.0.1; do sleep 1; done
+  for _ in $(seq 60); do pg_isready -q -h 127.0.0.1 && break; sleep 1; done
   su postgres -c "psql -q -v ON_ERROR_STOP=1" <<'SQL'
 SELECT 'CREATE ROLE virtualpayment LOGIN PASSWORD ''virtualpayment'''
 WHERE NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'virtualpayment') \gexec
