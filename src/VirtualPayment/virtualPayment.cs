@@ -194,6 +194,13 @@ namespace VirtualPayment
                                     str.Append("<errorMessage>Duplicate Check Transaction</errorMessage>");
 
                                 }
+                                else if (!Result)
+                                {
+                                    aldt.errorCode = "1";
+                                    str.Append("<MSG>Reff : 7</MSG>");
+                                    aldt.errorMessage = "Technical Reject";
+                                    dupcheck = true;
+                                }
                                 else
                                 {
                                     string airlinetrackid = string.Empty;
