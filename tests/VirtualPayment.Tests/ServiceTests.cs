@@ -129,6 +129,17 @@ namespace VirtualPayment.Tests
         }
 
         [Fact]
+        public void OnlineTransferInsertErrorRejectsWithoutTrackOrCredit()
+        {
+            var agent = Database.AddAgent();
+            var reference = Database.NewId("UR");
+            AssertAnswer("1", "Technical Reject", reference, Alert(agent, "1,000", reference));
+
+            Assert.Equal("0", Database.Query("MAIN", "SELECT count(*) FROM payment_gateway_track WHERE payment_id = :'v0';", reference));
+            Assert.Equal(0m, BackOfficeBalance(agent));
+        }
+
+        [Fact]
         public void ProcessingKeyOtherThanYAndCallerMissingFromVerifyIPAreRejected()
         {
             var agent = Database.AddAgent();
